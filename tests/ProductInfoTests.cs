@@ -7,6 +7,7 @@ namespace DTO.Tests
     {
         private static void AssertCatalogue(IList<Product> products)
         {
+            Assert.Equal(3, products.Count);
             Assert.Equal(new[] { 1, 2, 3 }, new[] { products[0].sku, products[1].sku, products[2].sku });
             Assert.Equal(new[] { "Blue Water", "Color Prints", "Action Prints" },
                 new[] { products[0].productName, products[1].productName, products[2].productName });
@@ -20,7 +21,6 @@ namespace DTO.Tests
         {
             IList<Product> products = new ProductInfo().GetAllProducts();
 
-            Assert.Equal(3, products.Count);
             AssertCatalogue(products);
         }
 
@@ -35,7 +35,6 @@ namespace DTO.Tests
 
             IList<Product> second = productInfo.GetAllProducts();
 
-            Assert.Equal(3, second.Count);
             AssertCatalogue(second);
         }
     }
